@@ -15,9 +15,8 @@ public class TutorialFingerImage : MonoBehaviour {
 
 	private Image image;
 	
-	void Start()
+	void Awake()
 	{
-		// Null until Start runs, so state calls made before then would fail.
 		image = GetComponent<Image>();
 	}
 
