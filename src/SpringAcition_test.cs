@@ -18,7 +18,7 @@ public class SpringAcition_test : MonoBehaviour
         //　衝突相手のタグがPlayerだった場合
         if (player.gameObject.tag == "Player")
         {
-            BaseSingletonMonoBehaviour<SoundManager>.Instance.PlaySE("Spring");
+            SoundManager.Instance.PlaySE("Spring");
             anim.SetTrigger("SetAnimator");//tageをもつgameobjectをアニメーションへ遷移させる。
         }
     }
