@@ -36,8 +36,7 @@ public class SpringAcition_test : MonoBehaviour
             {
 
                 // Flips only y, e.g. (5, 8) gives (5, -8).
-                var movementVector_x = new Vector2(player.gameObject.GetComponent<Player>().maxVelocity.x, player.gameObject.GetComponent<Player>().maxVelocity.y * -1);
-                player.gameObject.GetComponent<Rigidbody2D>().velocity = movementVector_x;
+                player.gameObject.GetComponent<Rigidbody2D>().velocity = new Vector2(player.gameObject.GetComponent<Player>().maxVelocity.x, player.gameObject.GetComponent<Player>().maxVelocity.y * -1);
             }
 
         }
